@@ -26,7 +26,6 @@ namespace FT.GenericBL
             string strPath = HostingEnvironment.MapPath("~/App_Data/ErrorLog.txt");
             lock (objLock)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(strPath));
                 File.AppendAllText(strPath, strEntry);
             }
         }
