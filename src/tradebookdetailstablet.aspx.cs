@@ -73,9 +73,9 @@ public partial class TradeBookDetailsM : FT.BasePage
 
                 if (dsTradeBook != null)
                 {
-                    // This checks the unfiltered order rows. When the order has no rows, every
+                    // This checks the rows left by the trade number filter. When none match, every
                     // cell is cleared and all rows stay visible with blank values.
-                    if (dsTradeBook.Tables[0].Rows.Count == 0)
+                    if (trade.Count == 0)
                     {
                         tdExch.InnerText = string.Empty;
                         tdTradeNo.InnerText = string.Empty;
