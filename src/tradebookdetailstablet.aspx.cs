@@ -60,9 +60,7 @@ public partial class TradeBookDetailsM : FT.BasePage
             // The trade book is loaded for the signed-in user and this gateway order number only,
             // using the user's profile and transaction connection strings.
             dsTradeBook = Reports.GetTradeBook(objUser.UserInfo.OCProfileDBConString, objUser.UserInfo.OCTransactionDBConString, objUser.UserCode, 0, 0, strGatewayOrderNo, "", true, objUser.ManagerVersion, "0", "0", 0, "0", false, false, false);
-            DataTable dbtrdbook = new DataTable();
-            dbtrdbook = dsTradeBook.Tables[0];
-            DataView trade = dbtrdbook.DefaultView;
+            DataView trade = dsTradeBook.Tables[0].DefaultView;
           
             // Column names in this table are the numeric values of Enum_B2C, so the filter is
             // written as [n]='value'. Single quotes in the trade number are doubled so it stays a
