@@ -220,8 +220,7 @@ public partial class TradeBookDetailsM : FT.BasePage
                         }
                         else
                         {
-                            string strFormattedDate = CommonMethods.FormatDate(Convert.ToDouble(tdTime.InnerText), "HH:mm:ss");
-                            tdTime.InnerText = strFormattedDate;
+                            tdTime.InnerText = CommonMethods.FormatDate(Convert.ToDouble(tdTime.InnerText), "HH:mm:ss");
                         }
                         if (tdTime.InnerText == "")
                         {
